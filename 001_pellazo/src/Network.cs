@@ -46,7 +46,7 @@ namespace pellazo
             this.tcpListener = new TcpListener(localAddr, (int)Convert.ToDecimal(client_port));
             ThreadStart threadStart = new ThreadStart(runThrea);
             this.thread = new Thread(threadStart);
-            Thread.CurrentThread.IsBackground = true;
+            this.thread.IsBackground = true;
             this.thread.Start();
             return null;
         }

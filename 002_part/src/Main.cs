@@ -7,6 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using pellazo;
 
 namespace 当峰网络打字比赛服务端
 {
@@ -142,17 +143,9 @@ namespace 当峰网络打字比赛服务端
                     string msg = item.Text;
                     for (int j = 1; j < item.SubItems.Count; j++)
                     {
-                        String text = item.SubItems[j].ToString().Substring(18);
-                        msg += "," + text.Substring(0, (text.Length - 1));
+                        msg += "," + item.SubItems[j].Text;
                     }
-                    if (i >= 1)
-                    {
-                        sw.WriteLine(i + "," + msg);
-                    }
-                    else
-                    {
-                        sw.WriteLine(msg);
-                    }
+                    sw.WriteLine(msg);
                 }
                 sw.Close();
                 sw.Dispose();

@@ -498,6 +498,7 @@ namespace 当峰网络打字比赛服务端
             this.ll_auto.TabIndex = 12;
             this.ll_auto.TabStop = true;
             this.ll_auto.Text = "Hello_海生";
+            this.ll_auto.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.tssl_auto_Click);
             // 
             // Main
             // 
