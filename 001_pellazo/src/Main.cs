@@ -138,7 +138,7 @@ namespace pellazo
                 lb_accuracy.Text = "正确概率：100%";
             }
             this.rtb_article.Focus();
-            this.rtb_article.Select(this.article_default_length, addLenght);
+            this.rtb_article.Select(Math.Min(this.article_default_length, this.article_default_length + addLenght), Math.Abs(addLenght));
             this.rtb_input_article.Focus();
 
             lb_input_back.Text = "退格次数：" + this.back_count;
