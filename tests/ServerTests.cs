@@ -11,7 +11,7 @@ using ServerMain = 当峰网络打字比赛服务端.Main;
 public class ServerTests
 {
     // The server's main window as the program creates it, its address confirmed.
-    public static ServerMain NewServer(int port)
+    internal static ServerMain NewServer(int port)
     {
         var answers = Ui.Answer(Ui.Fill("SetHostIP", "btn_ok", "cb_ip", "127.0.0.1", "tb_port", port.ToString()));
         ServerMain main = new ServerMain();
@@ -20,7 +20,7 @@ public class ServerTests
         return main;
     }
 
-    public static void AddUser(ServerMain main, string username, string password, List<string> boxes = null)
+    internal static void AddUser(ServerMain main, string username, string password, List<string> boxes = null)
     {
         var answers = boxes == null
             ? Ui.Answer(Ui.Fill("AddUser", "btn_ok", "tb_username", username, "tb_password", password))
