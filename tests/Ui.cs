@@ -11,6 +11,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -168,7 +169,7 @@ static class Ui
         reply.Start();
         try
         {
-            Dictionary<string, object> body = JsonConvert.DeserializeObject<Dictionary<string, object>>(JsonConvert.SerializeObject(data));
+            JObject body = JObject.FromObject(data);
             body["clientIP"] = "127.0.0.1";
             body["clientPort"] = ((IPEndPoint)reply.LocalEndpoint).Port.ToString();
             byte[] bytes = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(new { type, data = body }));
