@@ -47,6 +47,16 @@ namespace pellazo
             ThreadStart threadStart = new ThreadStart(runThrea);
             this.thread = new Thread(threadStart);
             this.thread.IsBackground = true;
+            //先开始监听再返回，以免回复先于监听到达；端口被占用或地址不是本机时提示
+            try
+            {
+                this.tcpListener.Start();
+            }
+            catch (SocketException e)
+            {
+                MessageBox.Show("本机端口监听失败：" + e.Message, "提示");
+                return null;
+            }
             this.thread.Start();
             return null;
         }
@@ -54,8 +64,6 @@ namespace pellazo
         //接受消息
         private void runThrea()
         {
-            //开始监听
-            this.tcpListener.Start();
             while (true)
             {
                 try
