@@ -75,7 +75,11 @@ namespace pellazo
                     NetworkStream netStream = tcpClient.GetStream();
                     //将消息流读到内存中
                     byte[] bytes = new byte[102400];
-                    int count = netStream.Read(bytes, 0, bytes.Length);
+                    int count = 0, read;
+                    while ((read = netStream.Read(bytes, count, bytes.Length - count)) > 0)
+                    {
+                        count += read;
+                    }
                     //转化为字符串
                     string data = Encoding.Default.GetString(bytes, 0, count);
                     //关闭
