@@ -51,7 +51,7 @@ namespace pellazo
                 MessageBox.Show("请填写完整的登录信息。", "提示");
                 return;
             }
-            if (network == null)
+            if (network == null || !network.thread.IsAlive)
             {
                 network = new Network();
                 network.startThread(cb_client_ip.Text, tb_client_port.Text, dealWithMsg);
@@ -63,7 +63,10 @@ namespace pellazo
 
             string json = JsonConvert.SerializeObject(Hmsg, Formatting.Indented);
 
-            network.postMsg(tb_server_ip.Text, tb_server_port.Text, json);
+            if (!network.postMsg(tb_server_ip.Text, tb_server_port.Text, json))
+            {
+                MessageBox.Show("无法连接服务器。", "提示");
+            }
         }
 
         //处理服务端的回复，登录成功后停止监听并关闭窗口

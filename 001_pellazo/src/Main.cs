@@ -176,7 +176,12 @@ namespace pellazo
 
                     string json = JsonConvert.SerializeObject(Hmsg, Newtonsoft.Json.Formatting.Indented);
                     
-                    network.postMsg(this.server_ip,this.server_port,json);
+                    if (!network.postMsg(this.server_ip,this.server_port,json))
+                    {
+                        network.thread.Abort();
+                        network.tcpListener.Stop();
+                        MessageBox.Show("成绩提交失败，无法连接服务器。", "提示");
+                    }
                 }
                 else
                 {

@@ -92,8 +92,8 @@ namespace pellazo
             }
         }
 
-        //发送信息
-        public void postMsg(string server_ip, string server_port, string json)
+        //发送信息，发送失败时返回false
+        public bool postMsg(string server_ip, string server_port, string json)
         {
             try
             {
@@ -108,8 +108,12 @@ namespace pellazo
                 //关闭
                 netStream.Close();
                 tcpClient.Close();
+                return true;
             }
-            catch { }
+            catch
+            {
+                return false;
+            }
         }
     }
 }
