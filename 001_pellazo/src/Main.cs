@@ -138,7 +138,7 @@ namespace pellazo
                 lb_accuracy.Text = "正确概率：100%";
             }
             this.rtb_article.Focus();
-            this.rtb_article.Select(Math.Min(this.article_default_length, this.article_default_length + addLenght), Math.Abs(addLenght));
+            this.rtb_article.Select(Math.Max(0, Math.Min(this.article_default_length, this.article_default_length + addLenght)), Math.Abs(addLenght));
             this.rtb_input_article.Focus();
 
             lb_input_back.Text = "退格次数：" + this.back_count;
@@ -229,6 +229,8 @@ namespace pellazo
         {
             if (e.KeyCode == Keys.Back && this.rtb_input_article.TextLength > 0)
             {
+                //退格只删除最后输入的一个字，计数才与输入一致
+                this.rtb_input_article.Select(this.rtb_input_article.TextLength, 0);
                 String si = this.rtb_input_article.Text.Substring(this.article_default_length - 1, 1);
                 String sa = this.rtb_article.Text.Substring(this.article_default_length - 1, 1);
 
