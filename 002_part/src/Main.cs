@@ -115,8 +115,8 @@ namespace 当峰网络打字比赛服务端
                 if (isStop == DialogResult.Yes)
                 {
                     btn_start.Text = "启动服务器";
-                    netWork.tcpListener.Stop();
                     netWork.thread.Abort();
+                    netWork.tcpListener.Stop();
                     MessageBox.Show("服务器已成功停止。", "提示");
                 }
             }
