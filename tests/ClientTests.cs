@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -40,12 +42,13 @@ public class ClientTests
         return Ui.Get<Label>(client, name).Text;
     }
 
+    // a backspace as the window system hands it to the input box
     static void Backspace(ClientMain client)
     {
         RichTextBox input = Ui.Get<RichTextBox>(client, "rtb_input_article");
-        typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
-            .Invoke(input, new object[] { new KeyEventArgs(Keys.Back) });
-        input.Text = input.Text.Substring(0, input.TextLength - 1);
+        MethodInfo wndProc = typeof(RichTextBox).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+        wndProc.Invoke(input, new object[] { Message.Create(input.Handle, 0x100, (IntPtr)Keys.Back, IntPtr.Zero) }); // WM_KEYDOWN
+        wndProc.Invoke(input, new object[] { Message.Create(input.Handle, 0x102, (IntPtr)'\b', IntPtr.Zero) }); // WM_CHAR
     }
 
     [Fact]
@@ -80,12 +83,21 @@ public class ClientTests
         {
             int port;
             ServerMain server = Server(out port);
+            TcpListener busy = new TcpListener(IPAddress.Loopback, 0);
+            busy.Start();
             var boxes = new List<string>();
-            var answers = Ui.Answer(Ui.Fill("Start", "btn_start"), Login(port, "btn_test", ""), Ui.Box(boxes), Ui.Close("Login"));
+            // the client's port taken, then the server out of reach: each is said, then the test goes through
+            var answers = Ui.Answer(Ui.Fill("Start", "btn_start"),
+                Ui.Fill("Login", "btn_test", "cb_client_ip", "127.0.0.1", "tb_client_port", ((IPEndPoint)busy.LocalEndpoint).Port.ToString(),
+                    "tb_server_ip", "127.0.0.1", "tb_server_port", port.ToString(), "tb_username", "wang"), Ui.Box(boxes),
+                Ui.Fill("Login", "btn_test", "tb_client_port", Ui.FreePort().ToString(), "tb_server_port", Ui.FreePort().ToString()), Ui.Box(boxes),
+                Ui.Fill("Login", "btn_test", "tb_server_port", port.ToString()), Ui.Box(boxes), Ui.Close("Login"));
             ClientMain client = new ClientMain();
             Ui.Done(answers);
+            busy.Stop();
 
-            Assert.Equal(new[] { "链接成功！" }, boxes);
+            Assert.StartsWith("本机端口监听失败：", boxes[0]);
+            Assert.Equal(new[] { "无法连接服务器。", "链接成功！" }, boxes.Skip(1));
             Assert.Equal("", client.username);
             Assert.Equal("", client.article);
             server.Close();
@@ -101,7 +113,8 @@ public class ClientTests
             ServerMain server = Server(out port);
             ClientMain client = LoggedIn(port);
             RichTextBox article = Ui.Get<RichTextBox>(client, "rtb_article");
-            Ui.Get<RichTextBox>(client, "rtb_input_article").Text = article.Text.Substring(0, 2) + "#";
+            RichTextBox input = Ui.Get<RichTextBox>(client, "rtb_input_article");
+            input.Text = article.Text.Substring(0, 2) + "#";
 
             Assert.Equal("输入正确：2", Label(client, "lb_input_true"));
             Assert.Equal("输入错误：1", Label(client, "lb_input_error"));
@@ -116,6 +129,15 @@ public class ClientTests
             Assert.Equal("输入错误：0", Label(client, "lb_input_error"));
             Assert.Equal("退格次数：1", Label(client, "lb_input_back"));
             Assert.Equal("正确概率：100%", Label(client, "lb_accuracy"));
+
+            // a backspace with the caret mid-text takes the last character, as the counts do
+            input.Select(1, 0);
+            Backspace(client);
+            Assert.Equal(article.Text.Substring(0, 1), input.Text);
+            Assert.Equal("输入正确：1", Label(client, "lb_input_true"));
+            Backspace(client);
+            Assert.Equal("输入正确：0", Label(client, "lb_input_true"));
+            Assert.Equal("退格次数：3", Label(client, "lb_input_back"));
 
             Assert.StartsWith("开始时间：", Label(client, "lb_start_time"));
             Ui.Until(() => Label(client, "lb_spend_time") == "消耗时间：0:0:1");
@@ -144,16 +166,27 @@ public class ClientTests
             Ui.Done(answers);
             Assert.True(Ui.Get<Timer>(client, "timer_global").Enabled);
 
+            // the server out of reach: the submit says so and frees the client's port
+            client.server_port = Ui.FreePort().ToString();
+            Backspace(client);
+            answers = Ui.Answer(Ui.Box(boxes, DialogResult.Yes), Ui.Box(boxes));
+            input.Text = article;
+            Ui.Done(answers);
+            client.server_port = port.ToString();
+
             Backspace(client);
             answers = Ui.Answer(Ui.Box(boxes, DialogResult.Yes), Ui.Box(boxes));
             input.Text = article;
             Ui.Done(answers);
 
-            Assert.Equal(new[] { "文章已输入完成是否提交分数？", "文章已输入完成是否提交分数？", "恭喜您完成比赛，您是本次第1提交成绩的成员。" }, boxes);
+            Assert.Equal(new[] { "文章已输入完成是否提交分数？", "文章已输入完成是否提交分数？", "成绩提交失败，无法连接服务器。",
+                "文章已输入完成是否提交分数？", "恭喜您完成比赛，您是本次第1提交成绩的成员。" }, boxes);
             ListViewItem row = Ui.Get<ListView>(server, "lv_result").Items[0];
             Assert.Equal(new[] { "1", "wang", "127.0.0.1" }, row.SubItems.Cast<ListViewItem.ListViewSubItem>().Take(3).Select(s => s.Text));
             Assert.Equal("100%", row.SubItems[5].Text);
             Assert.Equal(Label(client, "lb_result").Substring(5), row.SubItems[6].Text);
+            // the answer ends the program: every window closes before the next test opens its own
+            Ui.Until(() => Application.OpenForms.Count == 0);
         });
     }
 

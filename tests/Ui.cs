@@ -35,8 +35,13 @@ static class Ui
             catch (Exception e) { error = e; }
         });
         thread.SetApartmentState(ApartmentState.STA);
+        // a dialog left unanswered fails the test instead of holding the run
+        thread.IsBackground = true;
         thread.Start();
-        thread.Join();
+        if (!thread.Join(TimeSpan.FromSeconds(60)))
+        {
+            throw new TimeoutException("UI thread still waiting");
+        }
         if (error != null)
         {
             throw new Exception("UI thread failed", error);
