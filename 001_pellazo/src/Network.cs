@@ -15,7 +15,7 @@ namespace pellazo
         public TcpListener tcpListener;
         //定义回调函数接口
         //要求回调函数的参数为字符串
-        public delegate void CallBack(string mssage);
+        public delegate void CallBack(string message);
         //用于保存传进来的回调函数
         public CallBack callBack;
         //用于监听端口的线程
@@ -29,8 +29,7 @@ namespace pellazo
             foreach (IPAddress item in ip)
             {
                 Match m = Regex.Match(item.ToString(), @"^((25[0-5]|2[0-4][0-9]|1[0-9][0-9]|[1-9]?[0-9])\.){1,3}(25[0-5]|2[0-4][0-9]|1[0-9][0-9]|[1-9]?[0-9])?$");
-                string flag = m.ToString();
-                if (flag.Length > 0)
+                if (m.ToString().Length > 0)
                 {
                     IP.Add(item.ToString());
                 }
@@ -44,8 +43,7 @@ namespace pellazo
             this.callBack = callBack;
             IPAddress localAddr = IPAddress.Parse(client_ip);
             this.tcpListener = new TcpListener(localAddr, (int)Convert.ToDecimal(client_port));
-            ThreadStart threadStart = new ThreadStart(runThrea);
-            this.thread = new Thread(threadStart);
+            this.thread = new Thread(runThread);
             this.thread.IsBackground = true;
             //先开始监听再返回，以免回复先于监听到达；端口被占用或地址不是本机时提示
             try
@@ -62,7 +60,7 @@ namespace pellazo
         }
 
         //接受消息
-        private void runThrea()
+        private void runThread()
         {
             while (true)
             {
