@@ -198,7 +198,7 @@ public class ClientTests
             var answers = Ui.Answer(Ui.Close("Start"), Ui.Close("Login"));
             ClientMain client = new ClientMain();
             Ui.Done(answers);
-            Assert.Equal("http://author.example", Ui.Opened(() => Ui.ClickLink(client, "ll_auto")));
+            Assert.Equal("http://author.example", Ui.Opened(() => Ui.ClickLink(client, "ll_author")));
             Assert.Equal("http://association.example", Ui.Opened(() => Ui.ClickLink(client, "ll_group")));
             Assert.Equal("http://studio.example", Ui.Opened(() => Ui.ClickLink(client, "ll_jalverio")));
         });

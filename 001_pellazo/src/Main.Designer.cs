@@ -53,7 +53,7 @@ namespace pellazo
             this.label3 = new System.Windows.Forms.Label();
             this.ll_group = new System.Windows.Forms.LinkLabel();
             this.label2 = new System.Windows.Forms.Label();
-            this.ll_auto = new System.Windows.Forms.LinkLabel();
+            this.ll_author = new System.Windows.Forms.LinkLabel();
             this.timer_global = new System.Windows.Forms.Timer(this.components);
             this.timer_system = new System.Windows.Forms.Timer(this.components);
             this.groupBox1.SuspendLayout();
@@ -255,7 +255,7 @@ namespace pellazo
             this.groupBox4.Controls.Add(this.label3);
             this.groupBox4.Controls.Add(this.ll_group);
             this.groupBox4.Controls.Add(this.label2);
-            this.groupBox4.Controls.Add(this.ll_auto);
+            this.groupBox4.Controls.Add(this.ll_author);
             this.groupBox4.Location = new System.Drawing.Point(821, 644);
             this.groupBox4.Name = "groupBox4";
             this.groupBox4.Size = new System.Drawing.Size(175, 105);
@@ -312,16 +312,16 @@ namespace pellazo
             this.label2.TabIndex = 5;
             this.label2.Text = "授权：";
             // 
-            // ll_auto
+            // ll_author
             // 
-            this.ll_auto.AutoSize = true;
-            this.ll_auto.Location = new System.Drawing.Point(107, 81);
-            this.ll_auto.Name = "ll_auto";
-            this.ll_auto.Size = new System.Drawing.Size(65, 12);
-            this.ll_auto.TabIndex = 3;
-            this.ll_auto.TabStop = true;
-            this.ll_auto.Text = "示例作者";
-            this.ll_auto.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.ll_auto_LinkClicked);
+            this.ll_author.AutoSize = true;
+            this.ll_author.Location = new System.Drawing.Point(107, 81);
+            this.ll_author.Name = "ll_author";
+            this.ll_author.Size = new System.Drawing.Size(65, 12);
+            this.ll_author.TabIndex = 3;
+            this.ll_author.TabStop = true;
+            this.ll_author.Text = "示例作者";
+            this.ll_author.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.ll_author_LinkClicked);
             // 
             // timer_global
             // 
@@ -364,7 +364,7 @@ namespace pellazo
         private System.Windows.Forms.RichTextBox rtb_article;
         private System.Windows.Forms.RichTextBox rtb_input_article;
         private System.Windows.Forms.GroupBox groupBox4;
-        private System.Windows.Forms.LinkLabel ll_auto;
+        private System.Windows.Forms.LinkLabel ll_author;
         private System.Windows.Forms.LinkLabel ll_jalverio;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.LinkLabel ll_group;

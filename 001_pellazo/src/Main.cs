@@ -53,19 +53,19 @@ namespace pellazo
         {
             InitializeComponent();
 
-            Start sss = new Start();
-            sss.ShowDialog(this);
+            Start start = new Start();
+            start.ShowDialog(this);
 
-            Login l = new Login();
-            l.ShowDialog(this);
+            Login login = new Login();
+            login.ShowDialog(this);
 
-            client_ip = l.client_ip;
-            client_port = l.client_port;
-            server_ip = l.server_ip;
-            server_port = l.server_port;
-            username = l.username;
-            password = l.password;
-            article = l.article;
+            client_ip = login.client_ip;
+            client_port = login.client_port;
+            server_ip = login.server_ip;
+            server_port = login.server_port;
+            username = login.username;
+            password = login.password;
+            article = login.article;
         }
 
         private void Main_Load(object sender, EventArgs e)
@@ -102,14 +102,14 @@ namespace pellazo
 
             this.article_input_length = this.rtb_input_article.TextLength;
 
-            int addLenght = this.article_input_length - this.article_default_length;
-            if (addLenght > 0 && this.article_default_length < this.article_length)
+            int addLength = this.article_input_length - this.article_default_length;
+            if (addLength > 0 && this.article_default_length < this.article_length)
             {
-                string str_i = this.rtb_input_article.Text.Substring(this.article_default_length, addLenght);
+                string str_i = this.rtb_input_article.Text.Substring(this.article_default_length, addLength);
 
-                string str_a = this.rtb_article.Text.Substring(this.article_default_length, addLenght);
+                string str_a = this.rtb_article.Text.Substring(this.article_default_length, addLength);
 
-                for (int i = 0; i < addLenght; i++)
+                for (int i = 0; i < addLength; i++)
                 {
                     string si = str_i.Substring(i, 1);
                     string sa = str_a.Substring(i, 1);
@@ -131,14 +131,14 @@ namespace pellazo
 
             if (this.article_default_length != 0)
             {
-                lb_accuracy.Text = "正确概率：" + (int)(((double)this.true_string / (double)this.article_default_length) * 100) + "%";
+                lb_accuracy.Text = "正确概率：" + (int)(((double)this.true_string / this.article_default_length) * 100) + "%";
             }
             else
             {
                 lb_accuracy.Text = "正确概率：100%";
             }
             this.rtb_article.Focus();
-            this.rtb_article.Select(Math.Max(0, Math.Min(this.article_default_length, this.article_default_length + addLenght)), Math.Abs(addLenght));
+            this.rtb_article.Select(Math.Max(0, Math.Min(this.article_default_length, this.article_default_length + addLength)), Math.Abs(addLength));
             this.rtb_input_article.Focus();
 
             lb_input_back.Text = "退格次数：" + this.back_count;
@@ -210,7 +210,7 @@ namespace pellazo
 
             lb_input_speed.Text = "打字速度：" + (this.article_default_length / time).ToString("0.0") + "（字/分）";
 
-            double score = ((double)(this.true_string - this.error_string * 1.5) / this.article_length) * ((double)(2 - (time / 100)) * 100);
+            double score = ((this.true_string - this.error_string * 1.5) / this.article_length) * ((2 - (time / 100)) * 100);
             if (score < 0)
             {
                 score = 0;
@@ -249,7 +249,7 @@ namespace pellazo
             }
         }
 
-        private void ll_auto_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void ll_author_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Process.Start("http://author.example");
         }
