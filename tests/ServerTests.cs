@@ -185,7 +185,7 @@ public class ServerTests
             string csv = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".csv");
             var boxes = new List<string>();
             var answers = Ui.Answer(Ui.File(csv), Ui.Box(boxes));
-            Ui.Click(main, "btn_outRetult");
+            Ui.Click(main, "btn_outResult");
             Ui.Done(answers);
             Assert.Equal(new[] { "比赛结果导出成功！" }, boxes);
             Assert.Equal(new[]
@@ -204,7 +204,7 @@ public class ServerTests
         Ui.Run(() =>
         {
             ServerMain main = NewServer(Ui.FreePort());
-            Assert.Equal("http://author.example", Ui.Opened(() => Ui.ClickLink(main, "ll_auto")));
+            Assert.Equal("http://author.example", Ui.Opened(() => Ui.ClickLink(main, "ll_author")));
             main.Close();
         });
     }

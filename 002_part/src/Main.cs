@@ -85,7 +85,7 @@ namespace 当峰网络打字比赛服务端
 
             if (username != null && password != null)
             {
-                if (isNull(lv_user, username))
+                if (isNewUser(lv_user, username))
                 {
                     int length = lv_user.Items.Count - 1;
                     lv_user.Items.Add("row" + (length + ""), ((length + 2) + ""), length);
@@ -106,7 +106,7 @@ namespace 当峰网络打字比赛服务端
             if (btn_start.Text == "启动服务器")
             {
                 netWork = new Network();
-                netWork.startThread(ip, port, new Network.CallBack(dealWithMsg));
+                netWork.startThread(ip, port, dealWithMsg);
                 btn_start.Text = "停止服务";
             }
             else
@@ -122,7 +122,7 @@ namespace 当峰网络打字比赛服务端
             }
         }
         //导出记录
-        private void btn_outRetult_Click(object sender, EventArgs e)
+        private void btn_outResult_Click(object sender, EventArgs e)
         {
             SaveFileDialog outFile = new SaveFileDialog();
             outFile.Filter = "当峰技术打字比赛结果(*.csv)|*.csv|所有文件(*.*)|*.*";
@@ -139,7 +139,7 @@ namespace 当峰网络打字比赛服务端
                 sw.WriteLine("序号,姓名,客户IP,消耗时间,打字速度,正确概率,最终成绩");
                 for (int i = 0; i < lv_result.Items.Count; i++)
                 {
-                    ListViewItem item = (ListViewItem)lv_result.Items[i];
+                    ListViewItem item = lv_result.Items[i];
                     string msg = item.Text;
                     for (int j = 1; j < item.SubItems.Count; j++)
                     {
@@ -156,7 +156,7 @@ namespace 当峰网络打字比赛服务端
         }
 
         //判断用户名是否重复
-        public bool isNull(ListView lv_user, string name)
+        public bool isNewUser(ListView lv_user, string name)
         {
             for (int i = 0; i < lv_user.Items.Count; i++)
             {
@@ -235,9 +235,7 @@ namespace 当峰网络打字比赛服务端
 
                 //告诉客户端，已经完成比赛
                 string ot = tb_ok.Text;
-                string regex = "{*}";
-                int i = sortCount + 1;
-                ot = ot.Replace(regex, i+"");
+                ot = ot.Replace("{*}", (sortCount + 1) + "");
                 netWork.postMsg(clientIP, clientPort, ot);
             }
 
@@ -258,7 +256,7 @@ namespace 当峰网络打字比赛服务端
         }
 
         //跳转连接作者
-        private void tssl_auto_Click(object sender, EventArgs e)
+        private void ll_author_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Process.Start("http://author.example");
         }

@@ -66,7 +66,7 @@ namespace 当峰网络打字比赛服务端
             this.ch_user = new System.Windows.Forms.ColumnHeader();
             this.ch_ip = new System.Windows.Forms.ColumnHeader();
             this.ch_log = new System.Windows.Forms.ColumnHeader();
-            this.btn_outRetult = new System.Windows.Forms.Button();
+            this.btn_outResult = new System.Windows.Forms.Button();
             this.btn_start = new System.Windows.Forms.Button();
             this.lab_hostInfo = new System.Windows.Forms.Label();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
@@ -75,7 +75,7 @@ namespace 当峰网络打字比赛服务端
             this.ll_jalverio = new System.Windows.Forms.LinkLabel();
             this.label7 = new System.Windows.Forms.Label();
             this.ll_group = new System.Windows.Forms.LinkLabel();
-            this.ll_auto = new System.Windows.Forms.LinkLabel();
+            this.ll_author = new System.Windows.Forms.LinkLabel();
             this.tc_step.SuspendLayout();
             this.tp_step_1.SuspendLayout();
             this.groupBox5.SuspendLayout();
@@ -353,7 +353,7 @@ namespace 当峰网络打字比赛服务端
             // groupBox3
             // 
             this.groupBox3.Controls.Add(this.lv_log);
-            this.groupBox3.Controls.Add(this.btn_outRetult);
+            this.groupBox3.Controls.Add(this.btn_outResult);
             this.groupBox3.Controls.Add(this.btn_start);
             this.groupBox3.Controls.Add(this.lab_hostInfo);
             this.groupBox3.Location = new System.Drawing.Point(570, 6);
@@ -398,15 +398,15 @@ namespace 当峰网络打字比赛服务端
             this.ch_log.Text = "事件";
             this.ch_log.Width = 160;
             // 
-            // btn_outRetult
+            // btn_outResult
             // 
-            this.btn_outRetult.Location = new System.Drawing.Point(233, 444);
-            this.btn_outRetult.Name = "btn_outRetult";
-            this.btn_outRetult.Size = new System.Drawing.Size(125, 55);
-            this.btn_outRetult.TabIndex = 3;
-            this.btn_outRetult.Text = "导出比赛结果";
-            this.btn_outRetult.UseVisualStyleBackColor = true;
-            this.btn_outRetult.Click += new System.EventHandler(this.btn_outRetult_Click);
+            this.btn_outResult.Location = new System.Drawing.Point(233, 444);
+            this.btn_outResult.Name = "btn_outResult";
+            this.btn_outResult.Size = new System.Drawing.Size(125, 55);
+            this.btn_outResult.TabIndex = 3;
+            this.btn_outResult.Text = "导出比赛结果";
+            this.btn_outResult.UseVisualStyleBackColor = true;
+            this.btn_outResult.Click += new System.EventHandler(this.btn_outResult_Click);
             // 
             // btn_start
             // 
@@ -434,7 +434,7 @@ namespace 当峰网络打字比赛服务端
             this.groupBox6.Controls.Add(this.ll_jalverio);
             this.groupBox6.Controls.Add(this.label7);
             this.groupBox6.Controls.Add(this.ll_group);
-            this.groupBox6.Controls.Add(this.ll_auto);
+            this.groupBox6.Controls.Add(this.ll_author);
             this.groupBox6.Location = new System.Drawing.Point(12, 555);
             this.groupBox6.Name = "groupBox6";
             this.groupBox6.Size = new System.Drawing.Size(984, 45);
@@ -489,16 +489,16 @@ namespace 当峰网络打字比赛服务端
             this.ll_group.TabStop = true;
             this.ll_group.Text = "minero计算机协会";
             // 
-            // ll_auto
+            // ll_author
             // 
-            this.ll_auto.AutoSize = true;
-            this.ll_auto.Location = new System.Drawing.Point(498, 20);
-            this.ll_auto.Name = "ll_auto";
-            this.ll_auto.Size = new System.Drawing.Size(65, 12);
-            this.ll_auto.TabIndex = 12;
-            this.ll_auto.TabStop = true;
-            this.ll_auto.Text = "Hello_海生";
-            this.ll_auto.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.tssl_auto_Click);
+            this.ll_author.AutoSize = true;
+            this.ll_author.Location = new System.Drawing.Point(498, 20);
+            this.ll_author.Name = "ll_author";
+            this.ll_author.Size = new System.Drawing.Size(65, 12);
+            this.ll_author.TabIndex = 12;
+            this.ll_author.TabStop = true;
+            this.ll_author.Text = "Hello_海生";
+            this.ll_author.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.ll_author_LinkClicked);
             // 
             // Main
             // 
@@ -554,7 +554,7 @@ namespace 当峰网络打字比赛服务端
         private System.Windows.Forms.ColumnHeader columnHeader5;
         private System.Windows.Forms.ColumnHeader columnHeader6;
         private System.Windows.Forms.ColumnHeader columnHeader7;
-        private System.Windows.Forms.Button btn_outRetult;
+        private System.Windows.Forms.Button btn_outResult;
         private System.Windows.Forms.ColumnHeader columnHeader1;
         private System.Windows.Forms.Button btn_adduser;
         private System.Windows.Forms.Button btn_import_user;
@@ -577,6 +577,6 @@ namespace 当峰网络打字比赛服务端
         private System.Windows.Forms.LinkLabel ll_jalverio;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.LinkLabel ll_group;
-        private System.Windows.Forms.LinkLabel ll_auto;
+        private System.Windows.Forms.LinkLabel ll_author;
     }
 }
